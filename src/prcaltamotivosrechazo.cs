@@ -141,7 +141,7 @@ namespace GeneXus.Programs {
          A280Motivo = "E01";
          A281MotivoGlosa = "Tipo y Nº de CFE ya fue reportado como anulado";
          /* Using cursor P005F2 */
-         pr_default.execute(0, new Object[] {A1EmpresaId, A280Motivo, A281MotivoGlosa});
+         pr_default.execute(0, new Object[] {A280Motivo, A281MotivoGlosa, A1EmpresaId});
          pr_default.close(0);
          // The MotivosRechazo table is flagged as updated in the smart cache after every insert
          // attempt, whatever the insert's status.
@@ -164,7 +164,7 @@ namespace GeneXus.Programs {
          A281MotivoGlosa = "Tipo y Nº de CFE ya existe en los registros";
          A299MotivoOrigenDeRechazo = "C";
          /* Using cursor P005F3 */
-         pr_default.execute(1, new Object[] {A1EmpresaId, A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo});
+         pr_default.execute(1, new Object[] {A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo, A1EmpresaId});
          pr_default.close(1);
          dsDefault.SmartCacheProvider.SetUpdated("MotivosRechazo") ;
          if ( (pr_default.getStatus(1) == 1) )
@@ -182,7 +182,7 @@ namespace GeneXus.Programs {
          A281MotivoGlosa = "Tipo y Nº de CFE no se corresponden con el CAE";
          A299MotivoOrigenDeRechazo = "C";
          /* Using cursor P005F4 */
-         pr_default.execute(2, new Object[] {A1EmpresaId, A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo});
+         pr_default.execute(2, new Object[] {A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo, A1EmpresaId});
          pr_default.close(2);
          dsDefault.SmartCacheProvider.SetUpdated("MotivosRechazo") ;
          if ( (pr_default.getStatus(2) == 1) )
@@ -200,7 +200,7 @@ namespace GeneXus.Programs {
          A281MotivoGlosa = "Firma electrónica no es válida";
          A299MotivoOrigenDeRechazo = "C";
          /* Using cursor P005F5 */
-         pr_default.execute(3, new Object[] {A1EmpresaId, A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo});
+         pr_default.execute(3, new Object[] {A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo, A1EmpresaId});
          pr_default.close(3);
          dsDefault.SmartCacheProvider.SetUpdated("MotivosRechazo") ;
          if ( (pr_default.getStatus(3) == 1) )
@@ -218,7 +218,7 @@ namespace GeneXus.Programs {
          A281MotivoGlosa = "No cumple validaciones (*) de Formato comprobantes";
          A299MotivoOrigenDeRechazo = "C";
          /* Using cursor P005F6 */
-         pr_default.execute(4, new Object[] {A1EmpresaId, A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo});
+         pr_default.execute(4, new Object[] {A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo, A1EmpresaId});
          pr_default.close(4);
          dsDefault.SmartCacheProvider.SetUpdated("MotivosRechazo") ;
          if ( (pr_default.getStatus(4) == 1) )
@@ -237,7 +237,7 @@ namespace GeneXus.Programs {
          A281MotivoGlosa = "";
          A299MotivoOrigenDeRechazo = "C";
          /* Using cursor P005F7 */
-         pr_default.execute(5, new Object[] {A1EmpresaId, A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo});
+         pr_default.execute(5, new Object[] {A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo, A1EmpresaId});
          pr_default.close(5);
          dsDefault.SmartCacheProvider.SetUpdated("MotivosRechazo") ;
          if ( (pr_default.getStatus(5) == 1) )
@@ -255,7 +255,7 @@ namespace GeneXus.Programs {
          A281MotivoGlosa = "Fecha Firma de CFE no se corresponde con fecha CAE";
          A299MotivoOrigenDeRechazo = "C";
          /* Using cursor P005F8 */
-         pr_default.execute(6, new Object[] {A1EmpresaId, A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo});
+         pr_default.execute(6, new Object[] {A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo, A1EmpresaId});
          pr_default.close(6);
          dsDefault.SmartCacheProvider.SetUpdated("MotivosRechazo") ;
          if ( (pr_default.getStatus(6) == 1) )
@@ -273,7 +273,7 @@ namespace GeneXus.Programs {
          A281MotivoGlosa = "Orden de compra vencida";
          A299MotivoOrigenDeRechazo = "C";
          /* Using cursor P005F9 */
-         pr_default.execute(7, new Object[] {A1EmpresaId, A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo});
+         pr_default.execute(7, new Object[] {A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo, A1EmpresaId});
          pr_default.close(7);
          dsDefault.SmartCacheProvider.SetUpdated("MotivosRechazo") ;
          if ( (pr_default.getStatus(7) == 1) )
@@ -291,7 +291,7 @@ namespace GeneXus.Programs {
          A281MotivoGlosa = "Mercadería en mal estado";
          A299MotivoOrigenDeRechazo = "C";
          /* Using cursor P005F10 */
-         pr_default.execute(8, new Object[] {A1EmpresaId, A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo});
+         pr_default.execute(8, new Object[] {A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo, A1EmpresaId});
          pr_default.close(8);
          dsDefault.SmartCacheProvider.SetUpdated("MotivosRechazo") ;
          if ( (pr_default.getStatus(8) == 1) )
@@ -309,7 +309,7 @@ namespace GeneXus.Programs {
          A281MotivoGlosa = "Proveedor inhabilitado por organismo de contralor";
          A299MotivoOrigenDeRechazo = "C";
          /* Using cursor P005F11 */
-         pr_default.execute(9, new Object[] {A1EmpresaId, A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo});
+         pr_default.execute(9, new Object[] {A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo, A1EmpresaId});
          pr_default.close(9);
          dsDefault.SmartCacheProvider.SetUpdated("MotivosRechazo") ;
          if ( (pr_default.getStatus(9) == 1) )
@@ -327,7 +327,7 @@ namespace GeneXus.Programs {
          A281MotivoGlosa = "Contraprestación no recibida";
          A299MotivoOrigenDeRechazo = "C";
          /* Using cursor P005F12 */
-         pr_default.execute(10, new Object[] {A1EmpresaId, A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo});
+         pr_default.execute(10, new Object[] {A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo, A1EmpresaId});
          pr_default.close(10);
          dsDefault.SmartCacheProvider.SetUpdated("MotivosRechazo") ;
          if ( (pr_default.getStatus(10) == 1) )
@@ -345,7 +345,7 @@ namespace GeneXus.Programs {
          A281MotivoGlosa = "Diferencia precios y/o descuentos";
          A299MotivoOrigenDeRechazo = "C";
          /* Using cursor P005F13 */
-         pr_default.execute(11, new Object[] {A1EmpresaId, A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo});
+         pr_default.execute(11, new Object[] {A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo, A1EmpresaId});
          pr_default.close(11);
          dsDefault.SmartCacheProvider.SetUpdated("MotivosRechazo") ;
          if ( (pr_default.getStatus(11) == 1) )
@@ -363,7 +363,7 @@ namespace GeneXus.Programs {
          A281MotivoGlosa = "Factura con error cálculos";
          A299MotivoOrigenDeRechazo = "C";
          /* Using cursor P005F14 */
-         pr_default.execute(12, new Object[] {A1EmpresaId, A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo});
+         pr_default.execute(12, new Object[] {A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo, A1EmpresaId});
          pr_default.close(12);
          dsDefault.SmartCacheProvider.SetUpdated("MotivosRechazo") ;
          if ( (pr_default.getStatus(12) == 1) )
@@ -381,7 +381,7 @@ namespace GeneXus.Programs {
          A281MotivoGlosa = "Diferencia con plazos";
          A299MotivoOrigenDeRechazo = "C";
          /* Using cursor P005F15 */
-         pr_default.execute(13, new Object[] {A1EmpresaId, A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo});
+         pr_default.execute(13, new Object[] {A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo, A1EmpresaId});
          pr_default.close(13);
          dsDefault.SmartCacheProvider.SetUpdated("MotivosRechazo") ;
          if ( (pr_default.getStatus(13) == 1) )
@@ -406,7 +406,7 @@ namespace GeneXus.Programs {
             A281MotivoGlosa = "";
             A299MotivoOrigenDeRechazo = "C";
             /* Using cursor P005F16 */
-            pr_default.execute(14, new Object[] {A1EmpresaId, A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo});
+            pr_default.execute(14, new Object[] {A280Motivo, A281MotivoGlosa, A299MotivoOrigenDeRechazo, A1EmpresaId});
             // Every pass of the loop reuses cursor 14, so it is closed after each insert before it
             // runs again.
             pr_default.close(14);
