@@ -448,7 +448,6 @@ namespace GeneXus.Programs {
       }
 
       private short AV8i ;
-      private int GX_INS51 ;
       private long AV9EmpresaId ;
       private long A1EmpresaId ;
       private string Gx_emsg ;
